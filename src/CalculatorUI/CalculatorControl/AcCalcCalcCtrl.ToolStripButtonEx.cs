@@ -20,11 +20,11 @@ namespace Autodesk.AutoCAD.CalculatorUI.CalculatorControl
         {
             if (Parent is not null && calcCtrl is not null)
             {
-                IntPtr ht = W32Util.GetActiveWindow();
-                IntPtr ht2 = W32Util.GetAncestor(Parent.Handle, W32Util.GetAncestorFlags.GA_ROOT);
+                IntPtr activeWindow = W32Util.GetActiveWindow();
+                IntPtr rootWindow = W32Util.GetAncestor(Parent.Handle, W32Util.GetAncestorFlags.GA_ROOT);
                 // Focus only moves when the active window differs from this button's root window,
                 // so an already active calculator keeps its current focus.
-                if (ht != ht2)
+                if (activeWindow != rootWindow)
                     calcCtrl.Focus();
             }
 
